@@ -277,5 +277,14 @@ namespace MIBERA
             // has no activities to run.
             InitializeComponent();
         }
+
+        /// <summary>
+        /// The condition of ifElseBranchActivity1: the form names an employee to route the
+        /// requisition to.
+        /// </summary>
+        private void HasEmployee(object sender, ConditionalEventArgs e)
+        {
+            e.Result = !string.IsNullOrEmpty(this.ctrlemployeeValue);
+        }
     }
 }

@@ -3,6 +3,251 @@ namespace MIBERA {
     
     [System.Workflow.ComponentModel.Compiler.WorkflowMarkupSourceAttribute("C:\\inetpub\\wwwroot\\Workflow\\Runtime\\CurrentWorkflows\\CinetpubwwwrootWorkflowWebUserFormsRequisitionForPurchaseEntry6f99d8eb4acbad04dbde.aspx.btnSubmit.xoml", "48A638357655384D2E754DD01108CE8F")]
     public partial class MyWorkflow : MIBERA.Workflow.Activities.SquentialWF {
+        #region Designer generated code
+        
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitializeComponent()
+        {
+            this.CanModifyActivities = true;
+            System.Workflow.ComponentModel.ActivityBind activitybind4 = new System.Workflow.ComponentModel.ActivityBind();
+            System.Workflow.ComponentModel.ActivityBind activitybind3 = new System.Workflow.ComponentModel.ActivityBind();
+            System.Workflow.ComponentModel.ActivityBind activitybind2 = new System.Workflow.ComponentModel.ActivityBind();
+            System.Workflow.ComponentModel.ActivityBind activitybind1 = new System.Workflow.ComponentModel.ActivityBind();
+            System.Workflow.Activities.CodeCondition codecondition1 = new System.Workflow.Activities.CodeCondition();
+            this.WebService = new MIBERA.Workflow.Activities.WebServiceActivity();
+            this.assignDocumentActivity1 = new MIBERA.Workflow.Activities.AssignDocumentActivity();
+            this.terminateActivity4 = new System.Workflow.ComponentModel.TerminateActivity();
+            this.initiatorActivity4 = new MIBERA.Workflow.Activities.InitiatorActivity();
+            this.rejectDocumentActivity4 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
+            this.eventDrivenActivity8 = new System.Workflow.Activities.EventDrivenActivity();
+            this.databaseActivity109 = new MIBERA.Workflow.Activities.DatabaseActivity();
+            this.approveDocumentActivity4 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+            this.eventDrivenActivity7 = new System.Workflow.Activities.EventDrivenActivity();
+            this.listenActivity4 = new System.Workflow.Activities.ListenActivity();
+            this.positionActivity1 = new MIBERA.Workflow.Activities.PositionActivity();
+            this.terminateActivity26 = new System.Workflow.ComponentModel.TerminateActivity();
+            this.initiatorActivity2 = new MIBERA.Workflow.Activities.InitiatorActivity();
+            this.rejectDocumentActivity20 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
+            this.eventDrivenActivity40 = new System.Workflow.Activities.EventDrivenActivity();
+            this.databaseActivity24 = new MIBERA.Workflow.Activities.DatabaseActivity();
+            this.approveDocumentActivity20 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+            this.eventDrivenActivity39 = new System.Workflow.Activities.EventDrivenActivity();
+            this.listenActivity20 = new System.Workflow.Activities.ListenActivity();
+            this.managerActivity3 = new MIBERA.Workflow.Activities.ManagerActivity();
+            this.ifElseBranchActivity2 = new System.Workflow.Activities.IfElseBranchActivity();
+            this.terminateActivity28 = new System.Workflow.ComponentModel.TerminateActivity();
+            this.initiatorActivity34 = new MIBERA.Workflow.Activities.InitiatorActivity();
+            this.rejectDocumentActivity19 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
+            this.eventDrivenActivity38 = new System.Workflow.Activities.EventDrivenActivity();
+            this.databaseActivity101 = new MIBERA.Workflow.Activities.DatabaseActivity();
+            this.approveDocumentActivity19 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+            this.eventDrivenActivity37 = new System.Workflow.Activities.EventDrivenActivity();
+            this.listenActivity19 = new System.Workflow.Activities.ListenActivity();
+            this.employeeActivity23 = new MIBERA.Workflow.Activities.EmployeeActivity();
+            this.ifElseBranchActivity1 = new System.Workflow.Activities.IfElseBranchActivity();
+            this.ifElseActivity1 = new System.Workflow.Activities.IfElseActivity();
+            this.importPageActivity2 = new MIBERA.Workflow.Activities.ImportPageActivity();
+            // 
+            // WebService
+            // 
+            this.WebService.Url = "requisitions";
+            this.WebService.Name = "WebService";
+            // 
+            // assignDocumentActivity1
+            // 
+            this.assignDocumentActivity1.AssignTo = "Purchasing";
+            this.assignDocumentActivity1.Name = "assignDocumentActivity1";
+            // 
+            // terminateActivity4
+            // 
+            this.terminateActivity4.Error = "Requisition rejected";
+            this.terminateActivity4.Name = "terminateActivity4";
+            // 
+            // initiatorActivity4
+            // 
+            activitybind1.Name = "MyWorkflow";
+            activitybind1.Path = "Initiator";
+            this.initiatorActivity4.Name = "initiatorActivity4";
+            this.initiatorActivity4.SetBinding(MIBERA.Workflow.Activities.InitiatorActivity.InitiatorProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            // 
+            // rejectDocumentActivity4
+            // 
+            this.rejectDocumentActivity4.Name = "rejectDocumentActivity4";
+            // 
+            // eventDrivenActivity8
+            // 
+            this.eventDrivenActivity8.Activities.Add(this.rejectDocumentActivity4);
+            this.eventDrivenActivity8.Activities.Add(this.initiatorActivity4);
+            this.eventDrivenActivity8.Activities.Add(this.terminateActivity4);
+            this.eventDrivenActivity8.Name = "eventDrivenActivity8";
+            // 
+            // databaseActivity109
+            // 
+            this.databaseActivity109.CommandText = "INSERT INTO RequisitionHistory (WFInstanceID, RequisitionNumber, Step) VALUES (@WFInstanceID, @ctrlRequisitonNumberTBValue, 'Purchasing Manager')";
+            this.databaseActivity109.Name = "databaseActivity109";
+            // 
+            // approveDocumentActivity4
+            // 
+            this.approveDocumentActivity4.Name = "approveDocumentActivity4";
+            // 
+            // eventDrivenActivity7
+            // 
+            this.eventDrivenActivity7.Activities.Add(this.approveDocumentActivity4);
+            this.eventDrivenActivity7.Activities.Add(this.databaseActivity109);
+            this.eventDrivenActivity7.Name = "eventDrivenActivity7";
+            // 
+            // listenActivity4
+            // 
+            this.listenActivity4.Activities.Add(this.eventDrivenActivity7);
+            this.listenActivity4.Activities.Add(this.eventDrivenActivity8);
+            this.listenActivity4.Name = "listenActivity4";
+            // 
+            // positionActivity1
+            // 
+            this.positionActivity1.Position = "Purchasing Manager";
+            this.positionActivity1.Name = "positionActivity1";
+            // 
+            // terminateActivity26
+            // 
+            this.terminateActivity26.Error = "Requisition rejected";
+            this.terminateActivity26.Name = "terminateActivity26";
+            // 
+            // initiatorActivity2
+            // 
+            activitybind2.Name = "MyWorkflow";
+            activitybind2.Path = "Initiator";
+            this.initiatorActivity2.Name = "initiatorActivity2";
+            this.initiatorActivity2.SetBinding(MIBERA.Workflow.Activities.InitiatorActivity.InitiatorProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            // 
+            // rejectDocumentActivity20
+            // 
+            this.rejectDocumentActivity20.Name = "rejectDocumentActivity20";
+            // 
+            // eventDrivenActivity40
+            // 
+            this.eventDrivenActivity40.Activities.Add(this.rejectDocumentActivity20);
+            this.eventDrivenActivity40.Activities.Add(this.initiatorActivity2);
+            this.eventDrivenActivity40.Activities.Add(this.terminateActivity26);
+            this.eventDrivenActivity40.Name = "eventDrivenActivity40";
+            // 
+            // databaseActivity24
+            // 
+            this.databaseActivity24.CommandText = "INSERT INTO RequisitionHistory (WFInstanceID, RequisitionNumber, Step) VALUES (@WFInstanceID, @ctrlRequisitonNumberTBValue, 'Manager')";
+            this.databaseActivity24.Name = "databaseActivity24";
+            // 
+            // approveDocumentActivity20
+            // 
+            this.approveDocumentActivity20.Name = "approveDocumentActivity20";
+            // 
+            // eventDrivenActivity39
+            // 
+            this.eventDrivenActivity39.Activities.Add(this.approveDocumentActivity20);
+            this.eventDrivenActivity39.Activities.Add(this.databaseActivity24);
+            this.eventDrivenActivity39.Name = "eventDrivenActivity39";
+            // 
+            // listenActivity20
+            // 
+            this.listenActivity20.Activities.Add(this.eventDrivenActivity39);
+            this.listenActivity20.Activities.Add(this.eventDrivenActivity40);
+            this.listenActivity20.Name = "listenActivity20";
+            // 
+            // managerActivity3
+            // 
+            this.managerActivity3.Manager = "manager";
+            this.managerActivity3.Name = "managerActivity3";
+            // 
+            // ifElseBranchActivity2
+            // 
+            this.ifElseBranchActivity2.Activities.Add(this.managerActivity3);
+            this.ifElseBranchActivity2.Activities.Add(this.listenActivity20);
+            this.ifElseBranchActivity2.Name = "ifElseBranchActivity2";
+            // 
+            // terminateActivity28
+            // 
+            this.terminateActivity28.Error = "Requisition rejected";
+            this.terminateActivity28.Name = "terminateActivity28";
+            // 
+            // initiatorActivity34
+            // 
+            activitybind3.Name = "MyWorkflow";
+            activitybind3.Path = "Initiator";
+            this.initiatorActivity34.Name = "initiatorActivity34";
+            this.initiatorActivity34.SetBinding(MIBERA.Workflow.Activities.InitiatorActivity.InitiatorProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            // 
+            // rejectDocumentActivity19
+            // 
+            this.rejectDocumentActivity19.Name = "rejectDocumentActivity19";
+            // 
+            // eventDrivenActivity38
+            // 
+            this.eventDrivenActivity38.Activities.Add(this.rejectDocumentActivity19);
+            this.eventDrivenActivity38.Activities.Add(this.initiatorActivity34);
+            this.eventDrivenActivity38.Activities.Add(this.terminateActivity28);
+            this.eventDrivenActivity38.Name = "eventDrivenActivity38";
+            // 
+            // databaseActivity101
+            // 
+            this.databaseActivity101.CommandText = "INSERT INTO RequisitionHistory (WFInstanceID, RequisitionNumber, Step) VALUES (@WFInstanceID, @ctrlRequisitonNumberTBValue, 'Employee')";
+            this.databaseActivity101.Name = "databaseActivity101";
+            // 
+            // approveDocumentActivity19
+            // 
+            this.approveDocumentActivity19.Name = "approveDocumentActivity19";
+            // 
+            // eventDrivenActivity37
+            // 
+            this.eventDrivenActivity37.Activities.Add(this.approveDocumentActivity19);
+            this.eventDrivenActivity37.Activities.Add(this.databaseActivity101);
+            this.eventDrivenActivity37.Name = "eventDrivenActivity37";
+            // 
+            // listenActivity19
+            // 
+            this.listenActivity19.Activities.Add(this.eventDrivenActivity37);
+            this.listenActivity19.Activities.Add(this.eventDrivenActivity38);
+            this.listenActivity19.Name = "listenActivity19";
+            // 
+            // employeeActivity23
+            // 
+            activitybind4.Name = "MyWorkflow";
+            activitybind4.Path = "ctrlemployeeValue";
+            this.employeeActivity23.Name = "employeeActivity23";
+            this.employeeActivity23.SetBinding(MIBERA.Workflow.Activities.EmployeeActivity.EmployeeProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            // 
+            // ifElseBranchActivity1
+            // 
+            this.ifElseBranchActivity1.Activities.Add(this.employeeActivity23);
+            this.ifElseBranchActivity1.Activities.Add(this.listenActivity19);
+            codecondition1.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.HasEmployee);
+            this.ifElseBranchActivity1.Condition = codecondition1;
+            this.ifElseBranchActivity1.Name = "ifElseBranchActivity1";
+            // 
+            // ifElseActivity1
+            // 
+            this.ifElseActivity1.Activities.Add(this.ifElseBranchActivity1);
+            this.ifElseActivity1.Activities.Add(this.ifElseBranchActivity2);
+            this.ifElseActivity1.Name = "ifElseActivity1";
+            // 
+            // importPageActivity2
+            // 
+            this.importPageActivity2.Name = "importPageActivity2";
+            // 
+            // MyWorkflow
+            // 
+            this.Activities.Add(this.importPageActivity2);
+            this.Activities.Add(this.ifElseActivity1);
+            this.Activities.Add(this.positionActivity1);
+            this.Activities.Add(this.listenActivity4);
+            this.Activities.Add(this.assignDocumentActivity1);
+            this.Activities.Add(this.WebService);
+            this.Name = "MyWorkflow";
+            this.CanModifyActivities = false;
+        }
+
+        #endregion
         /// <summary>
         /// The fields keep the names of the activities they hold. In Windows Workflow Foundation an
         /// activity's Name must be unique within the workflow. Renaming a field here without

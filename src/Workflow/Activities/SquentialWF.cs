@@ -1,0 +1,11 @@
+using System.Workflow.Activities;
+
+namespace MIBERA.Workflow.Activities
+{
+    /// <summary>
+    /// The base class of the generated workflows.
+    /// </summary>
+    public class SquentialWF : SequentialWorkflowActivity
+    {
+    }
+}
